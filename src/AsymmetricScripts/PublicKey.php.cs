@@ -1,0 +1,30 @@
+namespace AsymmetricScripts
+{
+    #region Imports
+
+    using System;
+    using Pchp.Core;
+    using Pchp.Library;
+    using Pchp.Library.Streams;
+    using Pchp.Core.Reflection;
+
+    #endregion
+
+    /// <summary>
+    /// Script for the PublicKey base type. It declares the type with no parent check. ECPublicKey
+    /// depends on it.
+    /// </summary>
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/PublicKey.php", 636941252310000000L)]
+    public abstract class PublicKey_php
+    {
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics)
+        {
+            ctx.OnInclude<PublicKey_php>();
+
+            ctx.DeclareType<Sop.CryptoTypes.Asymmetric.PublicKey>();
+            return (long)1;
+        }
+
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);
+    }
+}

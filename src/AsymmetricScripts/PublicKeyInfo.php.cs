@@ -1,0 +1,29 @@
+namespace AsymmetricScripts
+{
+    #region Imports
+
+    using System;
+    using Pchp.Core;
+    using Pchp.Library;
+    using Pchp.Library.Streams;
+    using Pchp.Core.Reflection;
+
+    #endregion
+
+    /// <summary>
+    /// Script for PublicKeyInfo. It declares the type with no parent check.
+    /// </summary>
+    [global::Pchp.Core.ScriptAttribute("vendor/sop/crypto-types/lib/CryptoTypes/Asymmetric/PublicKeyInfo.php", 636941252310000000L)]
+    public abstract class PublicKeyInfo_php
+    {
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics)
+        {
+            ctx.OnInclude<PublicKeyInfo_php>();
+
+            ctx.DeclareType<Sop.CryptoTypes.Asymmetric.PublicKeyInfo>();
+            return (long)1;
+        }
+
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using Pchp.Core;
+
+namespace QrCodeScripts.Styles
+{
+    /// <summary>
+    /// Script stub for the EyeFill style file. It declares the class with nothing required before
+    /// it.
+    /// </summary>
+    [Script("vendor/bacon/bacon-qr-code/src/Renderer/RendererStyle/EyeFill.php", 637828201560000000)]
+    public abstract class EyeFill_php
+    {
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle @static)
+        {
+            ctx.OnInclude<EyeFill_php>();
+            // Returning 1 below matches the value of a PHP include with no explicit return.
+            ctx.DeclareType<BaconQrCode.Renderer.RendererStyle.EyeFill>();
+            return 1;
+        }
+
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle @static) => Main(ctx, locals, @this, @static);
+    }
+}
