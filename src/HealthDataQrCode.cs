@@ -8,6 +8,8 @@ public partial class HealthDataQrCode
     [Pchp.Core.PhpHidden]
     public HealthDataQrCode() : this(Pchp.Core.Utilities.ContextExtensions.CurrentContext) {}
 
+    public HealthDataQrCode(Pchp.Core.Context ctx) { _ctx = ctx; }
+
     private string _getBase10format(Pchp.Core.PhpValue id)
     {
         string str = "";

@@ -8,6 +8,8 @@ public partial class HealthDataToken
     [Pchp.Core.PhpHidden]
     public HealthDataToken() : this(Pchp.Core.Utilities.ContextExtensions.CurrentContext) { }
 
+    public HealthDataToken(Pchp.Core.Context ctx) { _ctx = ctx; }
+
     public virtual Pchp.Core.PhpValue createPEMToken(Pchp.Core.PhpValue data, Pchp.Core.PhpValue user_id)
     {
         Pchp.Core.Operators.PassValue(ref data);

@@ -8,6 +8,8 @@ public partial class Validator
 	[Pchp.Core.PhpHidden]
 	public Validator() : this(Pchp.Core.Utilities.ContextExtensions.CurrentContext) { }
 
+	public Validator(Pchp.Core.Context ctx) { _ctx = ctx; }
+
 	public virtual Pchp.Core.PhpValue isValidUserID(Pchp.Core.PhpValue user_id)
 	{
 		Pchp.Core.Operators.PassValue(ref user_id);

@@ -1,5 +1,7 @@
 #pragma warning disable 109
 
+using Pchp.Core;
+
 namespace ag
 {
 	#region Compiled PHP source

@@ -1,7 +1,14 @@
 #pragma warning disable 109
 
+using Pchp.Core;
+
 namespace ag
 {
+	/// <summary>
+	/// Delegate of a call site whose last argument is passed by reference.
+	/// </summary>
+	public delegate TResult ew<T1, T2, T3, T4, T5, TResult>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, ref T5 arg5);
+
 	#region Compiled PHP source
 	[Pchp.Core.ScriptAttribute("vendor/dasprid/enum/src/EnumMap.php", 637372514280000000L)]
 	public abstract class EnumMap_php
