@@ -96,7 +96,7 @@ public partial class HealthDataQrCode
             v = v.GetValue();
             payload = v.DeepCopy();
             if (a > 1){
-                string str2 = "shcs:\\/\\/\\d\\/\\d\\/";
+                string str2 = "/shcs:\\/\\/\\d\\/\\d\\//";
                 v = Pchp.Core.Operators.GetItemValue(base_64_arr, (Pchp.Core.PhpValue)num);
                 Pchp.Core.PhpArray value2 = Pchp.Library.PCRE.preg_split(str2, v.AsString(this._ctx), -1, 0);
                 Pchp.Core.PhpValue splitParts;
