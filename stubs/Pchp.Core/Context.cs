@@ -54,6 +54,8 @@ namespace Pchp.Core
         /// <summary>The class declared under the name, or null.</summary>
         public PhpTypeInfo GetDeclaredType(string name) => _types.TryGetValue(name.TrimStart('\\'), out var type) ? type : null;
 
+        public IEnumerable<PhpTypeInfo> GetDeclaredTypes() => _types.Values;
+
         /// <summary>Declares a global function; PHP refuses to declare one twice.</summary>
         public void DeclareFunction(RoutineInfo routine)
         {
