@@ -22,7 +22,6 @@ namespace Pchp.Core
         public TextWriter Output { get; set; } = Console.Out;
 
         internal bool OutputStarted;
-        internal readonly List<string> Headers = new List<string>();
         internal readonly Dictionary<string, string> IniOptions = new Dictionary<string, string> { { "display_errors", "1" } };
         internal PhpArray LastError;
         internal bool ErrorReportingDisabled => _errorReportingDisabled > 0;

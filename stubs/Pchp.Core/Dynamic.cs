@@ -13,9 +13,7 @@ namespace Pchp.Core.Dynamic
     /// <summary>The class scope of the caller, passed to a call site.</summary>
     public readonly struct CallerTypeParam
     {
-        public CallerTypeParam(RuntimeTypeHandle caller) { Caller = caller; }
-
-        public RuntimeTypeHandle Caller { get; }
+        public CallerTypeParam(RuntimeTypeHandle caller) { }
     }
 
     public static class BinderFactory

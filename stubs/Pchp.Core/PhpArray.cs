@@ -31,11 +31,7 @@ namespace Pchp.Core
         public int Count => _table.Count;
 
         /// <summary>The item under the key, or null when there is none.</summary>
-        public PhpValue this[IntStringKey key]
-        {
-            get => _table.TryGetValue(key, out var value) ? value : PhpValue.Null;
-            set => Add(key, value);
-        }
+        public PhpValue this[IntStringKey key] => _table.TryGetValue(key, out var value) ? value : PhpValue.Null;
 
         public void Add(IntStringKey key, PhpValue value)
         {

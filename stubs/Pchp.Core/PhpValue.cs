@@ -59,7 +59,6 @@ namespace Pchp.Core
 
         public static implicit operator PhpValue(bool value) => Create(value);
         public static implicit operator PhpValue(long value) => Create(value);
-        public static implicit operator PhpValue(double value) => Create(value);
         public static implicit operator PhpValue(string value) => Create(value);
         public static implicit operator PhpValue(PhpString value) => Create(value);
         public static implicit operator PhpValue(PhpArray value) => Create(value);

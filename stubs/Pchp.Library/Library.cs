@@ -62,7 +62,8 @@ namespace Pchp.Library
         /// <summary>The base64 of the string's UTF-8 bytes.</summary>
         public static string base64_encode(Context ctx, PhpString data) => System.Convert.ToBase64String(Encoding.UTF8.GetBytes(data.ToString()));
 
-        public static void header(Context ctx, string str, bool replace, int responseCode) => ctx.Headers.Add(str);
+        /// <summary>Sets a response header; on the command line, this runtime's only SAPI, there is no response to send it with.</summary>
+        public static void header(Context ctx, string str, bool replace, int responseCode) { }
 
         /// <summary>Headers are sent once output has started.</summary>
         public static bool headers_sent(Context ctx) => ctx.OutputStarted;
