@@ -79,15 +79,7 @@ namespace Pchp.Core.Reflection
                 else if (next < arguments.Length) values[i] = Convert.ToClr(arguments[next++], type);
                 else values[i] = parameters[i].HasDefaultValue ? parameters[i].DefaultValue : type.IsValueType ? Activator.CreateInstance(type) : null;
             }
-            try
-            {
-                return PhpValue.FromClass(method.Invoke(instance, values));
-            }
-            catch (TargetInvocationException e) when (e.InnerException != null)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                throw;
-            }
+            return PhpValue.FromClass(method.Invoke(instance, BindingFlags.DoNotWrapExceptions, null, values, null));
         }
     }
 }

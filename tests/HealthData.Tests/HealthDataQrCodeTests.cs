@@ -17,6 +17,9 @@ namespace HealthData.Tests
 
         static string[] Strings(PhpValue array) => array.Array.Select(item => item.Value.ToString()).ToArray();
 
+        /// <summary>Two digits a character: its code less 45.</summary>
+        static string Digits(string text) => string.Concat(text.Select(c => ((int)c - 45).ToString("00")));
+
         /// <summary>The text of the QR code in the PNG file, and the image's size.</summary>
         static (string Text, int Width, int Height) ReadQrCode(string path)
         {
@@ -34,7 +37,7 @@ namespace HealthData.Tests
 
             var entry = Assert.Single(Strings(qr.convertTokenToDecimalArray(token)));
 
-            Assert.Equal("shcs://" + string.Concat(token.Select(c => ((int)c - 45).ToString("00"))), entry);
+            Assert.Equal("shcs://" + Digits(token), entry);
             Assert.Equal(token, qr.convertSHCSToToken(qr.convertTokenToDecimalArray(token)).ToString());
         }
 
@@ -74,7 +77,7 @@ namespace HealthData.Tests
         public void GeneratePrivateKeyQRCodeWritesOnePngAPemChunk()
         {
             var data = string.Concat(Enumerable.Range(0, 1200).Select(i => (char)('a' + i % 26)));
-            var digits = string.Concat(data.Select(c => ((int)c - 45).ToString("00")));
+            var digits = Digits(data);
 
             var files = Strings(new HealthDataQrCode().generatePrivateKeyQRCode(data, _dir));
 

@@ -23,14 +23,7 @@ namespace HealthData.Tests
         static PhpValue Include(Type script, Context ctx, PhpArray locals)
         {
             var main = script.GetMethods(BindingFlags.Public | BindingFlags.Static).Single(m => m.ReturnType == typeof(PhpValue));
-            try
-            {
-                return (PhpValue)main.Invoke(null, new object[] { ctx, locals, null, default(RuntimeTypeHandle) });
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
+            return (PhpValue)main.Invoke(null, BindingFlags.DoNotWrapExceptions, null, new object[] { ctx, locals, null, default(RuntimeTypeHandle) }, null);
         }
 
         [Fact]
