@@ -60,7 +60,8 @@ public partial class HealthDataToken
         Pchp.Core.Context jwtContext = this._ctx;
         Sop.JWX.JWT.Claims jwtClaims = claimSet;
         this._ctx.ExpectTypeDeclared<Sop.JWX.JWS.Algorithm.HS256Algorithm>();
-        Sop.JWX.JWS.Algorithm.HS256Algorithm algorithm = new Sop.JWX.JWS.Algorithm.HS256Algorithm(this._ctx, (Pchp.Core.PhpString)"secret");
+        Pchp.Core.PhpValue key = Pchp.Library.Environment.getenv(this._ctx, "HEALTH_DATA_TOKEN_KEY");
+        Sop.JWX.JWS.Algorithm.HS256Algorithm algorithm = new Sop.JWX.JWS.Algorithm.HS256Algorithm(this._ctx, key.ToBoolean() ? Pchp.Core.Convert.ToPhpString(key, this._ctx) : (Pchp.Core.PhpString)"secret");
         this._ctx.ExpectTypeDeclared<Sop.JWX.JWT.Header.Header>();
         Pchp.Core.Context context2 = this._ctx;
         Sop.JWX.JWT.Parameter.JWTParameter[] jWTParameter = new Sop.JWX.JWT.Parameter.JWTParameter[1];

@@ -16,7 +16,8 @@ namespace af
 			// Starts from an empty list so a value left over in the shared locals array cannot add
 			// stale entries.
 			locals.SetItemValue((Pchp.Core.IntStringKey)"issues", (Pchp.Core.PhpValue)((Pchp.Core.PhpValue)Pchp.Core.PhpArray.NewEmpty()));
-			locals.EnsureItemArray((Pchp.Core.IntStringKey)"issues").AddValue((Pchp.Core.PhpValue)("Your Composer dependencies require a PHP version \">= 8.1.0\". You are running " + Pchp.Library.Environment.PHP_VERSION + "."));
+			if (!(Pchp.Library.Environment.PHP_VERSION_ID >= 80100))
+				locals.EnsureItemArray((Pchp.Core.IntStringKey)"issues").AddValue((Pchp.Core.PhpValue)("Your Composer dependencies require a PHP version \">= 8.1.0\". You are running " + Pchp.Library.Environment.PHP_VERSION + "."));
 			// An array is truthy only when it is non-empty, so this block runs once at least one
 			// issue was recorded.
 			if (((Pchp.Core.PhpHashtable)locals)[(Pchp.Core.IntStringKey)"issues"].ToBoolean())

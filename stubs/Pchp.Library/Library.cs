@@ -14,8 +14,14 @@ namespace Pchp.Library
         /// <summary>The PHP version that this runtime stands in for.</summary>
         public const string PHP_VERSION = "8.0.30";
 
+        /// <summary>The same version as one number: major * 10000 + minor * 100 + release.</summary>
+        public const int PHP_VERSION_ID = 80030;
+
         /// <summary>The server API: the library runs on the command line.</summary>
         public static readonly Func<Context, string> PHP_SAPI = ctx => "cli";
+
+        /// <summary>The environment variable's value, or false when it is not set.</summary>
+        public static PhpValue getenv(Context ctx, string varname) => System.Environment.GetEnvironmentVariable(varname) is string value ? value : PhpValue.False;
     }
 
     public static class Variables

@@ -56,6 +56,22 @@ namespace HealthData.Tests
         }
 
         [Fact]
+        public void TheSigningKeyComesFromTheSettingWhenItIsSet()
+        {
+            System.Environment.SetEnvironmentVariable("HEALTH_DATA_TOKEN_KEY", "rotated key");
+            try
+            {
+                var parts = Parts(new HealthDataToken().createPEMToken("data", "u"));
+                var input = Encoding.ASCII.GetBytes(parts[0] + "." + parts[1]);
+                Assert.Equal(HMACSHA256.HashData(Encoding.UTF8.GetBytes("rotated key"), input), FromBase64Url(parts[2]));
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("HEALTH_DATA_TOKEN_KEY", null);
+            }
+        }
+
+        [Fact]
         public void EachTokenCarriesItsOwnDataAndId()
         {
             var token = new HealthDataToken();
