@@ -1,0 +1,23 @@
+#pragma warning disable 109
+
+namespace Scripts.DASPRiD.Enum.Exceptions
+{
+	#region Compiled PHP source
+	[Pchp.Core.ScriptAttribute("vendor/dasprid/enum/src/Exception/IllegalArgumentException.php", 637372514280000000L)]
+	public abstract class IllegalArgumentException_php
+	{
+		/// <summary>
+		/// Checks that ExceptionInterface is already declared, then declares
+		/// IllegalArgumentException; the order matters because the class depends on that interface.
+		/// </summary>
+		public static long rg(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		{
+			ctx.OnInclude<IllegalArgumentException_php>(); ctx.ExpectTypeDeclared<global::DASPRiD.Enum.Exception.ExceptionInterface>(); ctx.DeclareType<global::DASPRiD.Enum.Exception.IllegalArgumentException>();
+			return 1;
+		}
+
+		public static Pchp.Core.PhpValue rh(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return rg(ctx, locals, @this, static_type); }
+	}
+
+	#endregion
+}

@@ -1,0 +1,23 @@
+#pragma warning disable 109
+
+namespace Scripts.DASPRiD.Enum.Exceptions
+{
+	#region Compiled PHP source
+	[Pchp.Core.ScriptAttribute("vendor/dasprid/enum/src/Exception/MismatchException.php", 637372514280000000L)]
+	public abstract class MismatchException_php
+	{
+		/// <summary>
+		/// Checks that ExceptionInterface is already declared, then declares MismatchException; the
+		/// order matters because the class depends on that interface.
+		/// </summary>
+		public static long ri(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		{
+			ctx.OnInclude<MismatchException_php>(); ctx.ExpectTypeDeclared<global::DASPRiD.Enum.Exception.ExceptionInterface>(); ctx.DeclareType<global::DASPRiD.Enum.Exception.MismatchException>();
+			return 1;
+		}
+
+		public static Pchp.Core.PhpValue rj(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return ri(ctx, locals, @this, static_type); }
+	}
+
+	#endregion
+}

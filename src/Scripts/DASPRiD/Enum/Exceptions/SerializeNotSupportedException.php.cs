@@ -1,0 +1,24 @@
+#pragma warning disable 109
+
+namespace Scripts.DASPRiD.Enum.Exceptions
+{
+	#region Compiled PHP source
+	[Pchp.Core.ScriptAttribute("vendor/dasprid/enum/src/Exception/SerializeNotSupportedException.php", 637372514280000000L)]
+	public abstract class SerializeNotSupportedException_php
+	{
+		/// <summary>
+		/// Checks that ExceptionInterface is already declared first, then declares
+		/// SerializeNotSupportedException; the order matters because the class depends on that
+		/// interface.
+		/// </summary>
+		public static long rk(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		{
+			ctx.OnInclude<SerializeNotSupportedException_php>(); ctx.ExpectTypeDeclared<global::DASPRiD.Enum.Exception.ExceptionInterface>(); ctx.DeclareType<global::DASPRiD.Enum.Exception.SerializeNotSupportedException>();
+			return 1;
+		}
+
+		public static Pchp.Core.PhpValue rl(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return rk(ctx, locals, @this, static_type); }
+	}
+
+	#endregion
+}

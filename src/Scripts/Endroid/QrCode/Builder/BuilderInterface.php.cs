@@ -1,0 +1,23 @@
+#pragma warning disable 109
+
+namespace Scripts.Endroid.QrCode.Builder
+{
+	#region Compiled PHP source
+	[Pchp.Core.ScriptAttribute("vendor/endroid/qr-code/src/Builder/BuilderInterface.php", 638023708970000000L)]
+	public abstract class BuilderInterface_php
+	{
+		/// <summary>
+		/// Declares BuilderInterface, which the Builder script expects to be declared before its
+		/// own class; returns 1 as an include does.
+		/// </summary>
+		public static long rw(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		{
+			ctx.OnInclude<BuilderInterface_php>(); ctx.DeclareType<global::Endroid.QrCode.Builder.BuilderInterface>();
+			return 1;
+		}
+
+		public static Pchp.Core.PhpValue rx(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return rw(ctx, locals, @this, static_type); }
+	}
+
+	#endregion
+}

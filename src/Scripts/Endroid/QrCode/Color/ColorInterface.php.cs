@@ -1,0 +1,23 @@
+#pragma warning disable 109
+
+namespace Scripts.Endroid.QrCode.Color
+{
+	#region Compiled PHP source
+	[Pchp.Core.ScriptAttribute("vendor/endroid/qr-code/src/Color/ColorInterface.php", 638023708970000000L)]
+	public abstract class ColorInterface_php
+	{
+		/// <summary>
+		/// Declares ColorInterface, which the Color script expects to be declared before its own
+		/// class; returns 1 as an include does.
+		/// </summary>
+		public static long se(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		{
+			ctx.OnInclude<ColorInterface_php>(); ctx.DeclareType<global::Endroid.QrCode.Color.ColorInterface>();
+			return 1;
+		}
+
+		public static Pchp.Core.PhpValue sf(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return se(ctx, locals, @this, static_type); }
+	}
+
+	#endregion
+}

@@ -1,0 +1,23 @@
+#pragma warning disable 109
+
+namespace Scripts.Endroid.QrCode.Encoding
+{
+	#region Compiled PHP source
+	[Pchp.Core.ScriptAttribute("vendor/endroid/qr-code/src/Encoding/EncodingInterface.php", 638023708970000000L)]
+	public abstract class EncodingInterface_php
+	{
+		/// <summary>
+		/// Declares EncodingInterface, which the Encoding script expects to be declared before its
+		/// own class; returns 1 as an include does.
+		/// </summary>
+		public static long si(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		{
+			ctx.OnInclude<EncodingInterface_php>(); ctx.DeclareType<global::Endroid.QrCode.Encoding.EncodingInterface>();
+			return 1;
+		}
+
+		public static Pchp.Core.PhpValue sj(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return si(ctx, locals, @this, static_type); }
+	}
+
+	#endregion
+}

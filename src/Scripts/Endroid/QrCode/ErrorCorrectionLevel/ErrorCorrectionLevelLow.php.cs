@@ -1,0 +1,23 @@
+#pragma warning disable 109
+
+namespace Scripts.Endroid.QrCode.ErrorCorrectionLevel
+{
+	#region Compiled PHP source
+	[Pchp.Core.ScriptAttribute("vendor/endroid/qr-code/src/ErrorCorrectionLevel/ErrorCorrectionLevelLow.php", 638023708970000000L)]
+	public abstract class ErrorCorrectionLevelLow_php
+	{
+		/// <summary>
+		/// ErrorCorrectionLevelInterface must already be declared, since ErrorCorrectionLevelLow
+		/// depends on it; only then is the class declared. Returns 1, as a PHP include does.
+		/// </summary>
+		public static long so(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		{
+			ctx.OnInclude<ErrorCorrectionLevelLow_php>(); ctx.ExpectTypeDeclared<global::Endroid.QrCode.ErrorCorrectionLevel.ErrorCorrectionLevelInterface>(); ctx.DeclareType<global::Endroid.QrCode.ErrorCorrectionLevel.ErrorCorrectionLevelLow>();
+			return 1;
+		}
+
+		public static Pchp.Core.PhpValue sp(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return so(ctx, locals, @this, static_type); }
+	}
+
+	#endregion
+}

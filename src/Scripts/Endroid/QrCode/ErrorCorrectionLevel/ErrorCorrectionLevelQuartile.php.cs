@@ -1,0 +1,24 @@
+#pragma warning disable 109
+
+namespace Scripts.Endroid.QrCode.ErrorCorrectionLevel
+{
+	#region Compiled PHP source
+	[Pchp.Core.ScriptAttribute("vendor/endroid/qr-code/src/ErrorCorrectionLevel/ErrorCorrectionLevelQuartile.php", 638023708970000000L)]
+	public abstract class ErrorCorrectionLevelQuartile_php
+	{
+		/// <summary>
+		/// ErrorCorrectionLevelInterface must already be declared, since
+		/// ErrorCorrectionLevelQuartile depends on it; only then is the class declared. Returns 1,
+		/// as a PHP include does.
+		/// </summary>
+		public static long ss(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		{
+			ctx.OnInclude<ErrorCorrectionLevelQuartile_php>(); ctx.ExpectTypeDeclared<global::Endroid.QrCode.ErrorCorrectionLevel.ErrorCorrectionLevelInterface>(); ctx.DeclareType<global::Endroid.QrCode.ErrorCorrectionLevel.ErrorCorrectionLevelQuartile>();
+			return 1;
+		}
+
+		public static Pchp.Core.PhpValue st(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return ss(ctx, locals, @this, static_type); }
+	}
+
+	#endregion
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Text;
+namespace Sop.JWX.JWK
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/JWKSet.php", 637683226590000000)]
+    public abstract class JWKSet_php
+    {
+        /// <summary>
+        /// Include body for the set script. It declares JWKSet with no base-type check first and
+        /// always returns 1.
+        /// </summary>
+        public static long ber(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        {
+            ctx.OnInclude<JWKSet_php>();
+            ctx.DeclareType<global::Sop.JWX.JWK.JWKSet>();
+            return 1;
+        }
+        /// <summary>
+        /// Callback that turns an array into a key. It first makes sure JWK is declared in the
+        /// closure's context, then strictly converts the value to an array before building the key.
+        /// </summary>
+        static private global::Sop.JWX.JWK.JWK bes(Closure scope, PhpValue jwkdata)
+        {
+            Operators.Context(scope).ExpectTypeDeclared<global::Sop.JWX.JWK.JWK>();
+            return Sop.JWX.JWK.JWK.fromArray(Operators.Context(scope), Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo<global::Sop.JWX.JWK.JWK>(), StrictConvert.ToArray(jwkdata));
+        }
+        /// <summary>
+        /// Callback that turns a key into an array. A null key raises an argument error for
+        /// parameter 1 and never reaches toArray.
+        /// </summary>
+        static private PhpArray bes(Closure scope, global::Sop.JWX.JWK.JWK jwk)
+        {
+            PhpException.ThrowIfArgumentNull(jwk, 1);
+            return jwk.toArray();
+        }
+        public static PhpValue bet(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)ber(ctx, locals, @this, caller);
+        /// <summary>
+        /// Both callbacks are named bes, so reflection picks each overload by its exact parameter
+        /// types; only the second parameter tells them apart.
+        /// </summary>
+        internal static readonly Pchp.Core.Reflection.RoutineInfo bep = Operators.AnonymousRoutine("anonymous@function", typeof(JWKSet_php).GetMethod(@"bes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Pchp.Core.Closure), typeof(global::Pchp.Core.PhpValue) }, null).MethodHandle);
+        internal static readonly Pchp.Core.Reflection.RoutineInfo beq = Operators.AnonymousRoutine("anonymous@function", typeof(JWKSet_php).GetMethod(@"bes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new System.Type[] { typeof(global::Pchp.Core.Closure), typeof(global::Sop.JWX.JWK.JWK) }, null).MethodHandle);
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Text;
+namespace Sop.JWX.JWK.Parameter
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Parameter/KeyIDParameter.php", 637683226590000000)]
+    public abstract class KeyIDParameter_php
+    {
+        /// <summary>
+        /// On include, JWKParameter and the StringParameterValue feature must be declared before
+        /// KeyIDParameter, or the class would lack its parent or feature in this context.
+        /// </summary>
+        public static long bfm(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        {
+            ctx.OnInclude<KeyIDParameter_php>();
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.Parameter.Feature.StringParameterValue<>).TypeHandle));
+            ctx.DeclareType<global::Sop.JWX.JWK.Parameter.KeyIDParameter>();
+            return 1;
+        }
+        /// <summary>
+        /// Same include step, with its result returned as a PhpValue.
+        /// </summary>
+        public static PhpValue bfn(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bfm(ctx, locals, @this, caller);
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Text;
+namespace Sop.JWX.JWK.Parameter
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Parameter/KeyOperationsParameter.php", 637683226590000000)]
+    public abstract class KeyOperationsParameter_php
+    {
+        /// <summary>
+        /// On include, JWKParameter and the ArrayParameterValue feature must be declared before
+        /// KeyOperationsParameter, or the class would lack its parent or feature in this context.
+        /// </summary>
+        public static long bfo(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        {
+            ctx.OnInclude<KeyOperationsParameter_php>();
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.Parameter.Feature.ArrayParameterValue<>).TypeHandle));
+            ctx.DeclareType<global::Sop.JWX.JWK.Parameter.KeyOperationsParameter>();
+            return 1;
+        }
+        /// <summary>
+        /// Same include step, with its result returned as a PhpValue.
+        /// </summary>
+        public static PhpValue bfp(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bfo(ctx, locals, @this, caller);
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Text;
+namespace Sop.JWX.JWK.Parameter
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Parameter/OtherPrimesInfoParameter.php", 637683226590000000)]
+    public abstract class OtherPrimesInfoParameter_php
+    {
+        /// <summary>
+        /// On include, JWKParameter and the ArrayParameterValue feature must be declared before
+        /// OtherPrimesInfoParameter, or the class would lack its parent or feature in this context.
+        /// </summary>
+        public static long bfw(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        {
+            ctx.OnInclude<OtherPrimesInfoParameter_php>();
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.Parameter.Feature.ArrayParameterValue<>).TypeHandle));
+            ctx.DeclareType<global::Sop.JWX.JWK.Parameter.OtherPrimesInfoParameter>();
+            return 1;
+        }
+        /// <summary>
+        /// Same include step, with its result returned as a PhpValue.
+        /// </summary>
+        public static PhpValue bfx(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bfw(ctx, locals, @this, caller);
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Text;
+namespace Sop.JWX.JWK.Parameter
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Parameter/PublicKeyUseParameter.php", 637683226590000000)]
+    public abstract class PublicKeyUseParameter_php
+    {
+        /// <summary>
+        /// On include, JWKParameter and the StringParameterValue feature must be declared before
+        /// PublicKeyUseParameter, or the class would lack its parent or feature in this context.
+        /// </summary>
+        public static long bga(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        {
+            ctx.OnInclude<PublicKeyUseParameter_php>();
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.Parameter.Feature.StringParameterValue<>).TypeHandle));
+            ctx.DeclareType<global::Sop.JWX.JWK.Parameter.PublicKeyUseParameter>();
+            return 1;
+        }
+        /// <summary>
+        /// Same include step, with its result returned as a PhpValue.
+        /// </summary>
+        public static PhpValue bgb(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bga(ctx, locals, @this, caller);
+    }
+}

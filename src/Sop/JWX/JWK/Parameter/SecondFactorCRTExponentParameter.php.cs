@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Text;
+namespace Sop.JWX.JWK.Parameter
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Parameter/SecondFactorCRTExponentParameter.php", 637683226590000000)]
+    public abstract class SecondFactorCRTExponentParameter_php
+    {
+        /// <summary>
+        /// On include, JWKParameter and the Base64UIntValue feature must be declared before
+        /// SecondFactorCRTExponentParameter, or the class would lack its parent or feature in this
+        /// context.
+        /// </summary>
+        public static long bgc(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        {
+            ctx.OnInclude<SecondFactorCRTExponentParameter_php>();
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.Parameter.Feature.Base64UIntValue<>).TypeHandle));
+            ctx.DeclareType<global::Sop.JWX.JWK.Parameter.SecondFactorCRTExponentParameter>();
+            return 1;
+        }
+        /// <summary>
+        /// Same include step, with its result returned as a PhpValue.
+        /// </summary>
+        public static PhpValue bgd(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bgc(ctx, locals, @this, caller);
+    }
+}

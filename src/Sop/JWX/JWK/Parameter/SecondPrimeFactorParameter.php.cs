@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Text;
+namespace Sop.JWX.JWK.Parameter
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Parameter/SecondPrimeFactorParameter.php", 637683226590000000)]
+    public abstract class SecondPrimeFactorParameter_php
+    {
+        /// <summary>
+        /// On include, JWKParameter and the Base64UIntValue feature must be declared before
+        /// SecondPrimeFactorParameter, or the class would lack its parent or feature in this
+        /// context.
+        /// </summary>
+        public static long bge(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        {
+            ctx.OnInclude<SecondPrimeFactorParameter_php>();
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.Parameter.Feature.Base64UIntValue<>).TypeHandle));
+            ctx.DeclareType<global::Sop.JWX.JWK.Parameter.SecondPrimeFactorParameter>();
+            return 1;
+        }
+        /// <summary>
+        /// Same include step, with its result returned as a PhpValue.
+        /// </summary>
+        public static PhpValue bgf(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bge(ctx, locals, @this, caller);
+    }
+}

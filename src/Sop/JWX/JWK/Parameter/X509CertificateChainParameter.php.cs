@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Text;
+namespace Sop.JWX.JWK.Parameter
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Parameter/X509CertificateChainParameter.php", 637683226590000000)]
+    public abstract class X509CertificateChainParameter_php
+    {
+        /// <summary>
+        /// On include, JWKParameter and the ArrayParameterValue feature must be declared before
+        /// X509CertificateChainParameter, or the class would lack its parent or feature in this
+        /// context.
+        /// </summary>
+        public static long bgg(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        {
+            ctx.OnInclude<X509CertificateChainParameter_php>();
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.Parameter.Feature.ArrayParameterValue<>).TypeHandle));
+            ctx.DeclareType<global::Sop.JWX.JWK.Parameter.X509CertificateChainParameter>();
+            return 1;
+        }
+        /// <summary>
+        /// Same include step, with its result returned as a PhpValue.
+        /// </summary>
+        public static PhpValue bgh(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bgg(ctx, locals, @this, caller);
+    }
+}

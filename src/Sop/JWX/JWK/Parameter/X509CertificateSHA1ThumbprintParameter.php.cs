@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Text;
+namespace Sop.JWX.JWK.Parameter
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Parameter/X509CertificateSHA1ThumbprintParameter.php", 637683226590000000)]
+    public abstract class X509CertificateSHA1ThumbprintParameter_php
+    {
+        /// <summary>
+        /// On include, JWKParameter and the Base64URLValue feature must be declared before
+        /// X509CertificateSHA1ThumbprintParameter, or the class would lack its parent or feature in
+        /// this context.
+        /// </summary>
+        public static long bgi(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        {
+            ctx.OnInclude<X509CertificateSHA1ThumbprintParameter_php>();
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.Parameter.Feature.Base64URLValue<>).TypeHandle));
+            ctx.DeclareType<global::Sop.JWX.JWK.Parameter.X509CertificateSHA1ThumbprintParameter>();
+            return 1;
+        }
+        /// <summary>
+        /// Same include step, with its result returned as a PhpValue.
+        /// </summary>
+        public static PhpValue bgj(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bgi(ctx, locals, @this, caller);
+    }
+}

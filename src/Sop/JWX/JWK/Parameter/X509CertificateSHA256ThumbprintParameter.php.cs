@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.CompilerServices;
+using Pchp.Core;
+using Pchp.Core.Text;
+namespace Sop.JWX.JWK.Parameter
+{
+    [Pchp.Core.ScriptAttribute(@"vendor/sop/jwx/lib/JWX/JWK/Parameter/X509CertificateSHA256ThumbprintParameter.php", 637683226590000000)]
+    public abstract class X509CertificateSHA256ThumbprintParameter_php
+    {
+        /// <summary>
+        /// On include, JWKParameter and the Base64URLValue feature must be declared before
+        /// X509CertificateSHA256ThumbprintParameter, or the class would lack its parent or feature
+        /// in this context.
+        /// </summary>
+        public static long bgk(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        {
+            ctx.OnInclude<X509CertificateSHA256ThumbprintParameter_php>();
+            ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
+            ctx.ExpectTypeDeclared(Pchp.Core.Reflection.PhpTypeInfoExtension.GetPhpTypeInfo(typeof(Sop.JWX.Parameter.Feature.Base64URLValue<>).TypeHandle));
+            ctx.DeclareType<global::Sop.JWX.JWK.Parameter.X509CertificateSHA256ThumbprintParameter>();
+            return 1;
+        }
+        /// <summary>
+        /// Same include step, with its result returned as a PhpValue.
+        /// </summary>
+        public static PhpValue bgl(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bgk(ctx, locals, @this, caller);
+    }
+}
