@@ -14,7 +14,7 @@ namespace ComposerScripts
 		/// Including the file only marks it as included and declares the class, then yields 1, the
 		/// value a PHP include returns.
 		/// </summary>
-		public static long qm(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<InstalledVersions_php>(); ctx.DeclareType<global::Composer.InstalledVersions>();
 			return 1;
@@ -23,7 +23,7 @@ namespace ComposerScripts
 		/// <summary>
 		/// Same as the method above, with its result widened to a PhpValue.
 		/// </summary>
-		public static Pchp.Core.PhpValue qn(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return qm(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

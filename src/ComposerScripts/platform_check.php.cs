@@ -10,7 +10,7 @@ namespace ComposerScripts
 		/// Collects platform problems into the "issues" local, then reports them and raises a fatal
 		/// user error if any were found.
 		/// </summary>
-		public static long qo(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<platform_check_php>();
 			// Starts from an empty list so a value left over in the shared locals array cannot add
@@ -63,7 +63,7 @@ namespace ComposerScripts
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue qp(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return qo(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

@@ -12,7 +12,7 @@ namespace Scripts.DASPRiD.Enum
 		/// Marks the file as included and declares the AbstractEnum class; returns 1 as a PHP
 		/// include does.
 		/// </summary>
-		public static long qr(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<AbstractEnum_php>(); ctx.DeclareType<global::DASPRiD.Enum.AbstractEnum>();
 			return 1;
@@ -35,7 +35,7 @@ namespace Scripts.DASPRiD.Enum
 		/// </summary>
 		internal static readonly Pchp.Core.Reflection.RoutineInfo qq = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", typeof(AbstractEnum_php).GetMethod("qs", System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(Closure), typeof(global::DASPRiD.Enum.AbstractEnum), typeof(global::DASPRiD.Enum.AbstractEnum)}, null).MethodHandle);
 
-		public static Pchp.Core.PhpValue qt(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return qr(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

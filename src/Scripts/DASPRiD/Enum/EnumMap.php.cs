@@ -17,7 +17,7 @@ namespace Scripts.DASPRiD.Enum
 		/// Marks the file as included and declares the EnumMap class; returns 1 as a PHP include
 		/// does.
 		/// </summary>
-		public static long qx(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<EnumMap_php>(); ctx.DeclareType<global::DASPRiD.Enum.EnumMap>();
 			return 1;
@@ -52,7 +52,7 @@ namespace Scripts.DASPRiD.Enum
 		/// </summary>
 		private static readonly System.Runtime.CompilerServices.CallSite<ew<System.Runtime.CompilerServices.CallSite, object, Pchp.Core.Context, Pchp.Core.Dynamic.CallerTypeParam, Pchp.Core.PhpValue, Pchp.Core.PhpValue>> unmaskNullCallSite = System.Runtime.CompilerServices.CallSite<ew<System.Runtime.CompilerServices.CallSite, object, Pchp.Core.Context, Pchp.Core.Dynamic.CallerTypeParam, Pchp.Core.PhpValue, Pchp.Core.PhpValue>>.Create(Pchp.Core.Dynamic.BinderFactory.InstanceFunction("unmaskNull", Pchp.Core.Utilities.Helpers.EmptyRuntimeTypeHandle, typeof(Pchp.Core.PhpValue).TypeHandle));
 
-		public static Pchp.Core.PhpValue qz(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return qx(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

@@ -10,13 +10,13 @@ namespace Scripts.DASPRiD.Enum
 		/// Marks the file as included and declares NullValue; yields 1, the value a PHP include
 		/// returns, to the caller.
 		/// </summary>
-		public static long ro(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<NullValue_php>(); ctx.DeclareType<global::DASPRiD.Enum.NullValue>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue rp(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return ro(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

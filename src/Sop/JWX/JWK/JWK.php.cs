@@ -11,7 +11,7 @@ namespace Sop.JWX.JWK
         /// Runs on include. The generic base TypedJWK must already be known here, so the check
         /// comes before JWK is declared.
         /// </summary>
-        public static long ben(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
         {
             ctx.OnInclude<JWK_php>();
             // TypedJWK is generic, so its type info comes from the open type handle rather than a
@@ -20,6 +20,6 @@ namespace Sop.JWX.JWK
             ctx.DeclareType<global::Sop.JWX.JWK.JWK>();
             return 1;
         }
-        public static PhpValue beo(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)ben(ctx, locals, @this, caller);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)Main(ctx, locals, @this, caller);
     }
 }

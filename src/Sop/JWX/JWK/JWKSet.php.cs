@@ -12,7 +12,7 @@ namespace Sop.JWX.JWK
         /// Include body for the set script. It declares JWKSet with no base-type check first and
         /// always returns 1.
         /// </summary>
-        public static long ber(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
         {
             ctx.OnInclude<JWKSet_php>();
             ctx.DeclareType<global::Sop.JWX.JWK.JWKSet>();
@@ -36,7 +36,7 @@ namespace Sop.JWX.JWK
             PhpException.ThrowIfArgumentNull(jwk, 1);
             return jwk.toArray();
         }
-        public static PhpValue bet(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)ber(ctx, locals, @this, caller);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)Main(ctx, locals, @this, caller);
         /// <summary>
         /// Both callbacks are named bes, so reflection picks each overload by its exact parameter
         /// types; only the second parameter tells them apart.

@@ -10,13 +10,13 @@ namespace Scripts.DASPRiD.Enum.Exceptions
 		/// Declares ExceptionInterface, which the exception scripts of this package expect to exist
 		/// before they declare their classes.
 		/// </summary>
-		public static long rc(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<ExceptionInterface_php>(); ctx.DeclareType<global::DASPRiD.Enum.Exception.ExceptionInterface>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue rd(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return rc(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

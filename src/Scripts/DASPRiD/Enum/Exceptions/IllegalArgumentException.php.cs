@@ -10,13 +10,13 @@ namespace Scripts.DASPRiD.Enum.Exceptions
 		/// Checks that ExceptionInterface is already declared, then declares
 		/// IllegalArgumentException; the order matters because the class depends on that interface.
 		/// </summary>
-		public static long rg(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<IllegalArgumentException_php>(); ctx.ExpectTypeDeclared<global::DASPRiD.Enum.Exception.ExceptionInterface>(); ctx.DeclareType<global::DASPRiD.Enum.Exception.IllegalArgumentException>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue rh(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return rg(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

@@ -10,13 +10,13 @@ namespace Scripts.Endroid.QrCode.Builder
 		/// Declares BuilderInterface, which the Builder script expects to be declared before its
 		/// own class; returns 1 as an include does.
 		/// </summary>
-		public static long rw(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<BuilderInterface_php>(); ctx.DeclareType<global::Endroid.QrCode.Builder.BuilderInterface>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue rx(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return rw(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

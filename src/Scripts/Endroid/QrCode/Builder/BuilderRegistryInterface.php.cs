@@ -10,13 +10,13 @@ namespace Scripts.Endroid.QrCode.Builder
 		/// Declares BuilderRegistryInterface, which the BuilderRegistry script expects to be
 		/// declared first; returns 1 as an include does.
 		/// </summary>
-		public static long sa(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<BuilderRegistryInterface_php>(); ctx.DeclareType<global::Endroid.QrCode.Builder.BuilderRegistryInterface>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue sb(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return sa(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

@@ -10,13 +10,13 @@ namespace Scripts.Endroid.QrCode.Color
 		/// Declares ColorInterface, which the Color script expects to be declared before its own
 		/// class; returns 1 as an include does.
 		/// </summary>
-		public static long se(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<ColorInterface_php>(); ctx.DeclareType<global::Endroid.QrCode.Color.ColorInterface>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue sf(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return se(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

@@ -10,13 +10,13 @@ namespace Scripts.Endroid.QrCode.Encoding
 		/// Declares EncodingInterface, which the Encoding script expects to be declared before its
 		/// own class; returns 1 as an include does.
 		/// </summary>
-		public static long si(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<EncodingInterface_php>(); ctx.DeclareType<global::Endroid.QrCode.Encoding.EncodingInterface>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue sj(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return si(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

@@ -10,13 +10,13 @@ namespace Scripts.Endroid.QrCode.ErrorCorrectionLevel
 		/// ErrorCorrectionLevelInterface must already be declared, since ErrorCorrectionLevelHigh
 		/// depends on it; only then is the class declared. Returns 1, as a PHP include does.
 		/// </summary>
-		public static long sk(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<ErrorCorrectionLevelHigh_php>(); ctx.ExpectTypeDeclared<global::Endroid.QrCode.ErrorCorrectionLevel.ErrorCorrectionLevelInterface>(); ctx.DeclareType<global::Endroid.QrCode.ErrorCorrectionLevel.ErrorCorrectionLevelHigh>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue sl(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return sk(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

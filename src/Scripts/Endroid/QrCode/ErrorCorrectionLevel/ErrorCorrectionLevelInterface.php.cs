@@ -10,13 +10,13 @@ namespace Scripts.Endroid.QrCode.ErrorCorrectionLevel
 		/// Declares ErrorCorrectionLevelInterface, which each error correction level script expects
 		/// to be declared before its own class. Returns 1, as a PHP include does.
 		/// </summary>
-		public static long sm(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<ErrorCorrectionLevelInterface_php>(); ctx.DeclareType<global::Endroid.QrCode.ErrorCorrectionLevel.ErrorCorrectionLevelInterface>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue sn(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return sm(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

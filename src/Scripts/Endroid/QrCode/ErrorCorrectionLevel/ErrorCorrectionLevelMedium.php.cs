@@ -10,13 +10,13 @@ namespace Scripts.Endroid.QrCode.ErrorCorrectionLevel
 		/// ErrorCorrectionLevelInterface must already be declared, since ErrorCorrectionLevelMedium
 		/// depends on it; only then is the class declared. Returns 1, as a PHP include does.
 		/// </summary>
-		public static long sq(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<ErrorCorrectionLevelMedium_php>(); ctx.ExpectTypeDeclared<global::Endroid.QrCode.ErrorCorrectionLevel.ErrorCorrectionLevelInterface>(); ctx.DeclareType<global::Endroid.QrCode.ErrorCorrectionLevel.ErrorCorrectionLevelMedium>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue sr(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return sq(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

@@ -10,13 +10,13 @@ namespace Scripts.Endroid.QrCode.Exceptions
 		/// Marks the file as included and declares ValidationException, with no dependency checked
 		/// first; returns 1, the value a PHP include gives.
 		/// </summary>
-		public static long su(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<ValidationException_php>(); ctx.DeclareType<global::Endroid.QrCode.Exception.ValidationException>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue sv(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return su(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

@@ -10,13 +10,13 @@ namespace Scripts.Endroid.QrCode.ImageData
 		/// Marks the file as included and declares LogoImageData, with no dependency checked first;
 		/// returns 1 as a PHP include does.
 		/// </summary>
-		public static long sy(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<LogoImageData_php>(); ctx.DeclareType<global::Endroid.QrCode.ImageData.LogoImageData>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue sz(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return sy(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion

@@ -11,7 +11,7 @@ namespace Sop.JWX.JWK.Parameter
         /// CoordinateParameter depends only on JWKParameter, so that is the single check before the
         /// declaration. The X and Y coordinate classes rely on this class being declared.
         /// </summary>
-        public static long bew(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
         {
             ctx.OnInclude<CoordinateParameter_php>();
             ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
@@ -21,6 +21,6 @@ namespace Sop.JWX.JWK.Parameter
         /// <summary>
         /// Same include step, with its result returned as a PhpValue.
         /// </summary>
-        public static PhpValue bex(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bew(ctx, locals, @this, caller);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)Main(ctx, locals, @this, caller);
     }
 }

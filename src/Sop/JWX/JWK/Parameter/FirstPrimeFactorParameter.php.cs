@@ -12,7 +12,7 @@ namespace Sop.JWX.JWK.Parameter
         /// FirstPrimeFactorParameter, or the class would lack its parent or feature in this
         /// context.
         /// </summary>
-        public static long bfi(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
         {
             ctx.OnInclude<FirstPrimeFactorParameter_php>();
             ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
@@ -23,6 +23,6 @@ namespace Sop.JWX.JWK.Parameter
         /// <summary>
         /// Same include step, with its result returned as a PhpValue.
         /// </summary>
-        public static PhpValue bfj(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bfi(ctx, locals, @this, caller);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)Main(ctx, locals, @this, caller);
     }
 }

@@ -12,7 +12,7 @@ namespace Sop.JWX.JWK.Parameter
         /// script in this set checks for JWKParameter, either directly or through
         /// CoordinateParameter.
         /// </summary>
-        public static long bfk(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
         {
             ctx.OnInclude<JWKParameter_php>();
             ctx.ExpectTypeDeclared<Sop.JWX.Parameter.Parameter>();
@@ -22,6 +22,6 @@ namespace Sop.JWX.JWK.Parameter
         /// <summary>
         /// Same include step, with its result returned as a PhpValue.
         /// </summary>
-        public static PhpValue bfl(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bfk(ctx, locals, @this, caller);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)Main(ctx, locals, @this, caller);
     }
 }

@@ -11,7 +11,7 @@ namespace Sop.JWX.JWK.Parameter
         /// On include, JWKParameter and the StringParameterValue feature must be declared before
         /// KeyIDParameter, or the class would lack its parent or feature in this context.
         /// </summary>
-        public static long bfm(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
         {
             ctx.OnInclude<KeyIDParameter_php>();
             ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
@@ -22,6 +22,6 @@ namespace Sop.JWX.JWK.Parameter
         /// <summary>
         /// Same include step, with its result returned as a PhpValue.
         /// </summary>
-        public static PhpValue bfn(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bfm(ctx, locals, @this, caller);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)Main(ctx, locals, @this, caller);
     }
 }

@@ -12,7 +12,7 @@ namespace Sop.JWX.JWK.Parameter
         /// X509CertificateSHA1ThumbprintParameter, or the class would lack its parent or feature in
         /// this context.
         /// </summary>
-        public static long bgi(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
         {
             ctx.OnInclude<X509CertificateSHA1ThumbprintParameter_php>();
             ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
@@ -23,6 +23,6 @@ namespace Sop.JWX.JWK.Parameter
         /// <summary>
         /// Same include step, with its result returned as a PhpValue.
         /// </summary>
-        public static PhpValue bgj(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bgi(ctx, locals, @this, caller);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)Main(ctx, locals, @this, caller);
     }
 }

@@ -12,7 +12,7 @@ namespace Sop.JWX.JWK.Parameter
         /// X509CertificateSHA256ThumbprintParameter, or the class would lack its parent or feature
         /// in this context.
         /// </summary>
-        public static long bgk(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
         {
             ctx.OnInclude<X509CertificateSHA256ThumbprintParameter_php>();
             ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.JWKParameter>();
@@ -23,6 +23,6 @@ namespace Sop.JWX.JWK.Parameter
         /// <summary>
         /// Same include step, with its result returned as a PhpValue.
         /// </summary>
-        public static PhpValue bgl(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bgk(ctx, locals, @this, caller);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)Main(ctx, locals, @this, caller);
     }
 }

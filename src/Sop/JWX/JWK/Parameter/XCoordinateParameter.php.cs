@@ -12,7 +12,7 @@ namespace Sop.JWX.JWK.Parameter
         /// CoordinateParameter's script must already have run. The Base64URLValue feature is also
         /// required before declaring.
         /// </summary>
-        public static long bgo(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
         {
             ctx.OnInclude<XCoordinateParameter_php>();
             ctx.ExpectTypeDeclared<Sop.JWX.JWK.Parameter.CoordinateParameter>();
@@ -23,6 +23,6 @@ namespace Sop.JWX.JWK.Parameter
         /// <summary>
         /// Same include step, with its result returned as a PhpValue.
         /// </summary>
-        public static PhpValue bgp(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bgo(ctx, locals, @this, caller);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)Main(ctx, locals, @this, caller);
     }
 }

@@ -11,7 +11,7 @@ namespace Sop.JWX.JWK.RSA
         /// RSAPrivateKeyJWK requires the asymmetric PrivateKeyJWK class to be declared first. It is
         /// the only base checked before the declaration.
         /// </summary>
-        public static long bgs(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
+        public static long Main(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller)
         {
             ctx.OnInclude<RSAPrivateKeyJWK_php>();
             ctx.ExpectTypeDeclared<Sop.JWX.JWK.Asymmetric.PrivateKeyJWK>();
@@ -21,6 +21,6 @@ namespace Sop.JWX.JWK.RSA
         /// <summary>
         /// Same include step, with its result returned as a PhpValue.
         /// </summary>
-        public static PhpValue bgt(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)bgs(ctx, locals, @this, caller);
+        public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle caller) => (PhpValue)Main(ctx, locals, @this, caller);
     }
 }

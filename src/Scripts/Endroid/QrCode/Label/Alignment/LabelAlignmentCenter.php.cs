@@ -10,13 +10,13 @@ namespace Scripts.Endroid.QrCode.Label.Alignment
 		/// LabelAlignmentInterface must already be declared, since LabelAlignmentCenter depends on
 		/// it; only then is the class declared. Returns 1, as a PHP include does.
 		/// </summary>
-		public static long ta(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
+		public static long Main(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type)
 		{
 			ctx.OnInclude<LabelAlignmentCenter_php>(); ctx.ExpectTypeDeclared<global::Endroid.QrCode.Label.Alignment.LabelAlignmentInterface>(); ctx.DeclareType<global::Endroid.QrCode.Label.Alignment.LabelAlignmentCenter>();
 			return 1;
 		}
 
-		public static Pchp.Core.PhpValue tb(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return ta(ctx, locals, @this, static_type); }
+		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}
 
 	#endregion
