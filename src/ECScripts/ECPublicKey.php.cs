@@ -28,17 +28,17 @@ namespace ECScripts
         }
 
         /// <summary>
-        /// Wraps azm as an anonymous routine. The reflection lookup must match azm's name, its
-        /// non-public static binding, and its (Closure, PhpValue) parameter list. If any of these
+        /// Wraps OctetsToNumber as an anonymous routine. The reflection lookup must match its name,
+        /// its non-public static binding, and its (Closure, PhpValue) parameter list. If any of these
         /// change, GetMethod returns null and this static initializer throws.
         /// </summary>
-        internal static readonly RoutineInfo OctetsToNumberRoutine = Operators.AnonymousRoutine("anonymous@function", typeof(ECPublicKey_php).GetMethod("azm", BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Closure), typeof(PhpValue) }, null).MethodHandle);
+        internal static readonly RoutineInfo OctetsToNumberRoutine = Operators.AnonymousRoutine("anonymous@function", typeof(ECPublicKey_php).GetMethod(nameof(OctetsToNumber), BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Closure), typeof(PhpValue) }, null).MethodHandle);
 
         /// <summary>
         /// Callback that takes one value as an octet string and returns it as a number in PhpString
         /// form.
         /// </summary>
-        private static PhpString azm(Closure @binding, PhpValue str)
+        private static PhpString OctetsToNumber(Closure @binding, PhpValue str)
         {
             // ECConversion may not be declared yet when the callback runs, so it is declared on
             // first use rather than during Main.

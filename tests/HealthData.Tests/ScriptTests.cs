@@ -174,18 +174,18 @@ namespace HealthData.Tests
             var ctx = new Context();
             PhpValue Call(RoutineInfo routine, object @this, params PhpValue[] arguments) => new Closure(ctx, routine, @this, default).__invoke(arguments);
 
-            Assert.Equal(-1L, Call(global::Scripts.DASPRiD.Enum.AbstractEnum_php.qq, null, PhpValue.FromClass(new Suit(0)), PhpValue.FromClass(new Suit(3))).ToClr());
-            Assert.Equal(1L, Call(global::Scripts.DASPRiD.Enum.AbstractEnum_php.qq, null, PhpValue.FromClass(new Suit(2)), PhpValue.FromClass(new Suit(1))).ToClr());
-            Assert.Equal(6L, Call(global::Scripts.DASPRiD.Enum.EnumMap_php.qu, new Pair(), 3L).ToClr());
-            Assert.Equal(true, Call(global::Scripts.DASPRiD.Enum.EnumMap_php.qv, null, 0L).ToClr());
-            Assert.Equal(false, Call(global::Scripts.DASPRiD.Enum.EnumMap_php.qv, null, PhpValue.Null).ToClr());
+            Assert.Equal(-1L, Call(global::Scripts.DASPRiD.Enum.AbstractEnum_php.CompareOrdinalsRoutine, null, PhpValue.FromClass(new Suit(0)), PhpValue.FromClass(new Suit(3))).ToClr());
+            Assert.Equal(1L, Call(global::Scripts.DASPRiD.Enum.AbstractEnum_php.CompareOrdinalsRoutine, null, PhpValue.FromClass(new Suit(2)), PhpValue.FromClass(new Suit(1))).ToClr());
+            Assert.Equal(6L, Call(global::Scripts.DASPRiD.Enum.EnumMap_php.CallUnmaskNullRoutine, new Pair(), 3L).ToClr());
+            Assert.Equal(true, Call(global::Scripts.DASPRiD.Enum.EnumMap_php.IsNotNullRoutine, null, 0L).ToClr());
+            Assert.Equal(false, Call(global::Scripts.DASPRiD.Enum.EnumMap_php.IsNotNullRoutine, null, PhpValue.Null).ToClr());
 
             var data = new PhpArray();
             data.Add("kty", "oct");
             data.Add("k", "c2VjcmV0");
-            var jwk = Call(Sop.JWX.JWK.JWKSet_php.bep, null, data);
+            var jwk = Call(Sop.JWX.JWK.JWKSet_php.KeyFromArrayRoutine, null, data);
             Assert.IsType<Sop.JWX.JWK.JWK>(jwk.Object);
-            Assert.Equal(new[] { "kty=oct", "k=c2VjcmV0" }, Call(Sop.JWX.JWK.JWKSet_php.beq, null, jwk).Array.Select(item => item.Key + "=" + item.Value));
+            Assert.Equal(new[] { "kty=oct", "k=c2VjcmV0" }, Call(Sop.JWX.JWK.JWKSet_php.KeyToArrayRoutine, null, jwk).Array.Select(item => item.Key + "=" + item.Value));
 
             Assert.Equal("65536", Call(ECScripts.ECPublicKey_php.OctetsToNumberRoutine, null, "\u0001\u0000\u0000").ToString());
 

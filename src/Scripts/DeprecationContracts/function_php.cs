@@ -14,7 +14,7 @@ public abstract class function_php
             // The routine is declared only when no trigger_deprecation exists yet, so an earlier
             // definition is kept and a second declaration is avoided.
             if (!Functions.function_exists(ctx, "trigger_deprecation")) {
-                ctx.DeclareFunction(routine0);
+                ctx.DeclareFunction(TriggerDeprecationRoutine);
             }
         }
         return 1;
@@ -25,7 +25,7 @@ public abstract class function_php
 	/// <summary>
 	/// Emits a deprecation notice.
 	/// </summary>
-    public static void @bmx(Context ctx, PhpString package, PhpString version, PhpString message, params object[] args)
+    public static void trigger_deprecation(Context ctx, PhpString package, PhpString version, PhpString message, params object[] args)
     {
         package = new PhpString(package);
         version = new PhpString(version);
@@ -73,10 +73,10 @@ public abstract class function_php
     #region Engine Runtime
 
     /// <summary>
-    /// The handle is found by the exact parameter list of bmx, so changing that signature makes
-    /// this lookup fail.
+    /// The handle is found by the exact parameter list of trigger_deprecation, so changing that
+    /// signature makes this lookup fail.
     /// </summary>
-    internal readonly static RoutineInfo/*!*/ routine0 = RoutineInfo.CreateUserRoutine("trigger_deprecation", typeof(function_php).GetMethod("bmx", types: new System.Type[]{typeof(Context),typeof(PhpString),typeof(PhpString),typeof(PhpString),typeof(object[])}).MethodHandle, System.Array.Empty<System.RuntimeMethodHandle>());
+    internal readonly static RoutineInfo/*!*/ TriggerDeprecationRoutine = RoutineInfo.CreateUserRoutine("trigger_deprecation", typeof(function_php).GetMethod(nameof(trigger_deprecation), types: new System.Type[]{typeof(Context),typeof(PhpString),typeof(PhpString),typeof(PhpString),typeof(object[])}).MethodHandle, System.Array.Empty<System.RuntimeMethodHandle>());
     #endregion
 }
 }

@@ -21,7 +21,7 @@ namespace Scripts.DASPRiD.Enum
 		/// Comparison callback that orders two enum values by their ordinal, giving a negative,
 		/// zero or positive result.
 		/// </summary>
-		static long qs(Closure @this, global::DASPRiD.Enum.AbstractEnum first, global::DASPRiD.Enum.AbstractEnum second)
+		static long CompareOrdinals(Closure @this, global::DASPRiD.Enum.AbstractEnum first, global::DASPRiD.Enum.AbstractEnum second)
 		{
 			// A null argument throws and reports its position, 1 or 2, instead of failing on the
 			// ordinal() call.
@@ -33,7 +33,7 @@ namespace Scripts.DASPRiD.Enum
 		/// Looks up the method by name and exact parameter types, so renaming it or changing its
 		/// signature breaks this at type load.
 		/// </summary>
-		internal static readonly Pchp.Core.Reflection.RoutineInfo qq = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", typeof(AbstractEnum_php).GetMethod("qs", System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(Closure), typeof(global::DASPRiD.Enum.AbstractEnum), typeof(global::DASPRiD.Enum.AbstractEnum)}, null).MethodHandle);
+		internal static readonly Pchp.Core.Reflection.RoutineInfo CompareOrdinalsRoutine = Pchp.Core.Operators.AnonymousRoutine("anonymous@function", typeof(AbstractEnum_php).GetMethod(nameof(CompareOrdinals), System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Static, null, new System.Type[]{typeof(Closure), typeof(global::DASPRiD.Enum.AbstractEnum), typeof(global::DASPRiD.Enum.AbstractEnum)}, null).MethodHandle);
 
 		public static Pchp.Core.PhpValue MainValue(Pchp.Core.Context ctx, Pchp.Core.PhpArray locals, object @this, System.RuntimeTypeHandle static_type) { return Main(ctx, locals, @this, static_type); }
 	}

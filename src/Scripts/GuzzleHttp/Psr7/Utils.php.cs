@@ -22,16 +22,15 @@ namespace Scripts.GuzzleHttp.Psr7
         }
 
         /// <summary>
-        /// Binds the one-argument aof overload as a callable closure. The parameter list passed to
-        /// GetMethod is what tells it apart from the other two aof overloads, so it must match that
-        /// overload exactly.
+        /// Binds ReadIterator as a callable closure. The parameter list passed to GetMethod must
+        /// match its signature exactly.
         /// </summary>
-        internal readonly static RoutineInfo IteratorReadRoutine = Operators.AnonymousRoutine("anonymous@function", typeof(Utils_php).GetMethod("aof", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Closure), typeof(PhpValue) }, null).MethodHandle);
+        internal readonly static RoutineInfo IteratorReadRoutine = Operators.AnonymousRoutine("anonymous@function", typeof(Utils_php).GetMethod(nameof(ReadIterator), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Closure), typeof(PhpValue) }, null).MethodHandle);
         /// <summary>
         /// Pulls one item from an iterator per call. It returns false once the iterator is no
         /// longer valid, so callers get false at the end and on an empty iterator.
         /// </summary>
-        static PhpValue aof(Closure _closure, PhpValue resource)
+        static PhpValue ReadIterator(Closure _closure, PhpValue resource)
         {
             Operators.PassValue(ref resource);
             if (!ValidSite.Target(ValidSite, resource, Operators.Context(_closure), new Pchp.Core.Dynamic.CallerTypeParam(Operators.Scope(_closure))))
@@ -58,15 +57,15 @@ namespace Scripts.GuzzleHttp.Psr7
         }
 
         /// <summary>
-        /// Binds the five-argument aof overload. The parameter types in this list must stay in step
+        /// Binds HandleOpenError. The parameter types in this list must stay in step
         /// with the signature below, or GetMethod no longer finds it.
         /// </summary>
-        internal readonly static RoutineInfo OpenErrorHandlerRoutine = Operators.AnonymousRoutine("anonymous@function", typeof(Utils_php).GetMethod("aof", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Closure), typeof(PhpValue), typeof(PhpValue), typeof(Pchp.Core.PhpAlias), typeof(long), typeof(Pchp.Core.PhpString) }, null).MethodHandle);
+        internal readonly static RoutineInfo OpenErrorHandlerRoutine = Operators.AnonymousRoutine("anonymous@function", typeof(Utils_php).GetMethod(nameof(HandleOpenError), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Closure), typeof(PhpValue), typeof(PhpValue), typeof(Pchp.Core.PhpAlias), typeof(long), typeof(Pchp.Core.PhpString) }, null).MethodHandle);
         /// <summary>
         /// Turns a failed stream open into a RuntimeException. The exception is written into the
         /// by-reference ex slot, and true is returned to mark the error as handled.
         /// </summary>
-        static bool aof(Closure _closure, PhpValue filename, PhpValue mode, PhpAlias ex, long errno, PhpString errstr)
+        static bool HandleOpenError(Closure _closure, PhpValue filename, PhpValue mode, PhpAlias ex, long errno, PhpString errstr)
         {
             Operators.PassValue(ref filename);
             Operators.PassValue(ref mode);
@@ -92,14 +91,14 @@ namespace Scripts.GuzzleHttp.Psr7
         }
 
         /// <summary>
-        /// Binds the three-argument overload that handles read errors. Its parameter list must
-        /// match that signature to be found.
+        /// Binds HandleReadError, which handles read errors. Its parameter list must match that
+        /// signature to be found.
         /// </summary>
-        internal readonly static RoutineInfo ReadErrorHandlerRoutine = Operators.AnonymousRoutine("anonymous@function", typeof(Utils_php).GetMethod("aof", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Closure), typeof(Pchp.Core.PhpAlias), typeof(long), typeof(Pchp.Core.PhpString) }, null).MethodHandle);
+        internal readonly static RoutineInfo ReadErrorHandlerRoutine = Operators.AnonymousRoutine("anonymous@function", typeof(Utils_php).GetMethod(nameof(HandleReadError), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(Closure), typeof(Pchp.Core.PhpAlias), typeof(long), typeof(Pchp.Core.PhpString) }, null).MethodHandle);
         /// <summary>
         /// Same pattern as the open handler, but the message holds only the error text.
         /// </summary>
-        static bool aof(Closure _closure, PhpAlias ex, long errno, PhpString errstr)
+        static bool HandleReadError(Closure _closure, PhpAlias ex, long errno, PhpString errstr)
         {
             errstr = new Pchp.Core.PhpString(errstr);
             PhpAlias exAlias = ex;
