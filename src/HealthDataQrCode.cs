@@ -1,5 +1,3 @@
-#pragma warning restore
-
 [Pchp.Core.PhpType("HealthDataQrCode", "src/HealthDataQrCode.php")]
 public partial class HealthDataQrCode
 {
@@ -12,79 +10,73 @@ public partial class HealthDataQrCode
 
     private string _getBase10format(Pchp.Core.PhpValue id)
     {
-        string str = "";
-        Pchp.Core.PhpValue val;
-		Pchp.Core.PhpNumber num = Pchp.Core.PhpNumber.Default;
-        str = "";
+        string digits = "";
+        Pchp.Core.PhpValue character;
+        Pchp.Core.PhpNumber code;
 		Pchp.Core.IPhpEnumerator enumerator = Pchp.Library.Strings.str_split(this._ctx, Pchp.Core.Convert.ToPhpString(id, this._ctx), 1).GetForeachEnumerator(false);
         try
         {
-            while (((System.Collections.IEnumerator)enumerator).MoveNext())
+            while (enumerator.MoveNext())
             {
-                val = enumerator.CurrentValue.GetValue();
-                num = Pchp.Core.PhpNumber.Sub((long)Pchp.Library.Strings.ord(Pchp.Core.Convert.ToPhpString(val, this._ctx)), 45L);
-                if (num < 10L)
+                character = enumerator.CurrentValue.GetValue();
+                code = Pchp.Core.PhpNumber.Sub(Pchp.Library.Strings.ord(Pchp.Core.Convert.ToPhpString(character, this._ctx)), 45L);
+                if (code < 10L)
                 {
-                    str = string.Concat(str, "0", num.ToString());
+                    digits = string.Concat(digits, "0", code.ToString());
                 }
                 else
                 {
-                    str += num.ToString();
+                    digits += code.ToString();
                 }
             }
         }
         finally
         {
-            ((System.IDisposable)enumerator).Dispose();
+            enumerator.Dispose();
         }
-        return str;
+        return digits;
     }
 
     private Pchp.Core.PhpString _revertText(Pchp.Core.PhpValue text)
     {
         Pchp.Core.Operators.PassValue(ref text);
-        Pchp.Core.PhpString str;
-		Pchp.Core.PhpNumber num = Pchp.Core.PhpNumber.Default;
-        str = (Pchp.Core.PhpString)"";
-        num = (Pchp.Core.PhpNumber)0L;
+        Pchp.Core.PhpString token = "";
+        Pchp.Core.PhpNumber index = 0L;
         while (true)
         {
-            if (!(num < (long)Pchp.Library.StringsCore.strlen(Pchp.Core.Convert.ToPhpString(text, this._ctx))))
+            if (!(index < Pchp.Library.StringsCore.strlen(Pchp.Core.Convert.ToPhpString(text, this._ctx))))
             {
                 break;
             }
-			Pchp.Core.PhpString.Blob blob = new Pchp.Core.PhpString.Blob(2);
-            blob.Add(Pchp.Core.Operators.GetItemValue(text, (Pchp.Core.PhpValue)num), this._ctx);
-            blob.Add(Pchp.Core.Operators.GetItemValue(text, (Pchp.Core.PhpValue)(num + 1L).Long), this._ctx);
-            Pchp.Core.PhpString phpString = new Pchp.Core.PhpString(blob);
-			Pchp.Core.PhpString.Blob blob1 = new Pchp.Core.PhpString.Blob(2);
-            blob1.Add(str);
-			Pchp.Core.PhpString pair = phpString;
+            Pchp.Core.PhpString.Blob blob = new Pchp.Core.PhpString.Blob(2);
+            blob.Add(Pchp.Core.Operators.GetItemValue(text, index), this._ctx);
+            blob.Add(Pchp.Core.Operators.GetItemValue(text, (index + 1L).Long), this._ctx);
+            Pchp.Core.PhpString pair = new Pchp.Core.PhpString(blob);
+            Pchp.Core.PhpString.Blob blob1 = new Pchp.Core.PhpString.Blob(2);
+            blob1.Add(token);
             blob1.Add(Pchp.Library.Strings.chr(checked((int)(long)Pchp.Core.PhpNumber.Add(pair.ToLong(), 45L))));
-            str = new Pchp.Core.PhpString(blob1);
-            num = num + 2;
+            token = new Pchp.Core.PhpString(blob1);
+            index = index + 2;
         }
-        return str;
+        return token;
     }
 
     public virtual Pchp.Core.PhpValue convertSHCSToToken(Pchp.Core.PhpValue base_64_arr)
     {
         Pchp.Core.Operators.PassValue(ref base_64_arr);
-        long a = Pchp.Library.Variables.count(base_64_arr);
-        Pchp.Core.PhpString str = (Pchp.Core.PhpString)""; Pchp.Core.PhpValue payload = default;
-        long num = 0L;
+        long count = Pchp.Library.Variables.count(base_64_arr);
+        Pchp.Core.PhpString token = ""; Pchp.Core.PhpValue payload = default;
+        long index = 0L;
         while (true)
         {
-            if (!(num < a))
+            if (!(index < count))
             {
                 break;
             }
-            string key = "shcs://";
-
-            Pchp.Core.PhpValue v = Pchp.Core.Operators.GetItemValue(base_64_arr, (Pchp.Core.PhpValue)num);
-            Pchp.Core.PhpArray value = Pchp.Library.Strings.explode(key, v.AsString(this._ctx), int.MaxValue);
+            Pchp.Core.PhpValue v = Pchp.Core.Operators.GetItemValue(base_64_arr, index);
+            Pchp.Core.PhpArray value = Pchp.Library.Strings.explode("shcs://", v.AsString(this._ctx), int.MaxValue);
             Pchp.Core.PhpValue parts = default;
-            if ((object)value != null)
+            if (value != null)
             {
                 parts = value;
             }
@@ -92,15 +84,15 @@ public partial class HealthDataQrCode
             {
                 parts = Pchp.Core.PhpValue.False;
             }
-            v = Pchp.Core.Operators.GetItemValue(parts, (Pchp.Core.PhpValue)1L);
+            v = Pchp.Core.Operators.GetItemValue(parts, 1L);
             v = v.GetValue();
             payload = v.DeepCopy();
-            if (a > 1){
-                string str2 = "/shcs:\\/\\/\\d\\/\\d\\//";
-                v = Pchp.Core.Operators.GetItemValue(base_64_arr, (Pchp.Core.PhpValue)num);
-                Pchp.Core.PhpArray value2 = Pchp.Library.PCRE.preg_split(str2, v.AsString(this._ctx), -1, 0);
+            if (count > 1){
+                string pattern = "/shcs:\\/\\/\\d\\/\\d\\//";
+                v = Pchp.Core.Operators.GetItemValue(base_64_arr, index);
+                Pchp.Core.PhpArray value2 = Pchp.Library.PCRE.preg_split(pattern, v.AsString(this._ctx), -1, 0);
                 Pchp.Core.PhpValue splitParts;
-                if ((object)value2 != null)
+                if (value2 != null)
                 {
                     splitParts = value2;
                 }
@@ -108,17 +100,17 @@ public partial class HealthDataQrCode
                 {
                     splitParts = Pchp.Core.PhpValue.False;
                 }
-                v = Pchp.Core.Operators.GetItemValue(splitParts, (Pchp.Core.PhpValue)1L);
+                v = Pchp.Core.Operators.GetItemValue(splitParts, 1L);
                 v = v.GetValue();
                 payload = v.DeepCopy();
             }
             Pchp.Core.PhpString.Blob blob = new Pchp.Core.PhpString.Blob(2);
-            blob.Add(str);
+            blob.Add(token);
             blob.Add(this._revertText(payload));
-            str = new Pchp.Core.PhpString(blob);
-            num++;
+            token = new Pchp.Core.PhpString(blob);
+            index++;
         }
-        return (Pchp.Core.PhpValue)str;
+        return token;
     }
 
     public virtual Pchp.Core.PhpValue base64UrlEncode(Pchp.Core.PhpValue data)
@@ -133,44 +125,38 @@ public partial class HealthDataQrCode
         {
             v = Pchp.Core.PhpValue.False;
         }
-        Pchp.Core.PhpValue v1 = v;
-        return (Pchp.Core.PhpValue)Pchp.Library.Strings.rtrim(Pchp.Library.Strings.strtr(v1.AsString(this._ctx), "+/", "-_"), "=");
+        return Pchp.Library.Strings.rtrim(Pchp.Library.Strings.strtr(v.AsString(this._ctx), "+/", "-_"), "=");
     }
 
     public virtual Pchp.Core.PhpValue convertTokenToDecimalArray(Pchp.Core.PhpValue id)
     {
-        long a = 1194L;
-        string str = this._getBase10format(id);
-        double num = Pchp.Library.PhpMath.ceil((double)((long)Pchp.Library.StringsCore.strlen((Pchp.Core.PhpString)str) / (Pchp.Core.PhpValue)a));
-        Pchp.Core.PhpArray phpArray = Pchp.Core.PhpArray.NewEmpty();
-        Pchp.Library.Standard.Arrays.array_push(Pchp.Core.Operators.EnsureArray(ref phpArray), new Pchp.Core.PhpValue[]{(Pchp.Core.PhpValue)(string.Concat("shcs://", str))});
-        if (num > 1)
+        long chunkLength = 1194L;
+        string digits = this._getBase10format(id);
+        double chunkCount = Pchp.Library.PhpMath.ceil((double)((long)Pchp.Library.StringsCore.strlen(digits) / (Pchp.Core.PhpValue)chunkLength));
+        Pchp.Core.PhpArray chunks = Pchp.Core.PhpArray.NewEmpty();
+        Pchp.Library.Standard.Arrays.array_push(Pchp.Core.Operators.EnsureArray(ref chunks), string.Concat("shcs://", digits));
+        if (chunkCount > 1)
         {
-            phpArray = Pchp.Core.PhpArray.NewEmpty();
-            for (Pchp.Core.PhpNumber index = (Pchp.Core.PhpNumber)0L; index < num; index = index + 1L)
+            chunks = Pchp.Core.PhpArray.NewEmpty();
+            for (Pchp.Core.PhpNumber index = 0L; index < chunkCount; index = index + 1L)
             {
-                Pchp.Core.PhpNumber phpNumber = index * a;
-                Pchp.Core.PhpNumber phpNumber1 = (((index + 1L) * a) > (long)Pchp.Library.StringsCore.strlen((Pchp.Core.PhpString)str)) ?
-                            (Pchp.Core.PhpNumber)((long)Pchp.Library.StringsCore.strlen((Pchp.Core.PhpString)str)) :
-                            ((index + 1L) * a);
-                Pchp.Core.PhpArray arr = Pchp.Core.Operators.EnsureArray(ref phpArray);
-                Pchp.Core.PhpValue[] values = new Pchp.Core.PhpValue[1];
-                Pchp.Core.PhpValue[] items = values;
-                int itemIndex = 0;
-                Pchp.Core.PhpString.Blob blob1 = new Pchp.Core.PhpString.Blob(6);
-                blob1.Add("shcs://");
-                blob1.Add((index + 1).ToString());
-                blob1.Add("/");
-                blob1.Add(Pchp.Core.Convert.ToString(num));
-                blob1.Add("/");
-                Pchp.Core.PhpString.Blob blob2 = blob1;
-                Pchp.Core.PhpString phpString = checked(Pchp.Library.Strings.substr((Pchp.Core.PhpString)str, (int)((long)phpNumber), new System.Int32?((int)(long)(phpNumber1 - phpNumber))));
-                blob2.Add((Pchp.Core.PhpString.IsNull(phpString) ? (Pchp.Core.PhpValue)false : (Pchp.Core.PhpValue)phpString), this._ctx);
-                items[itemIndex] = new Pchp.Core.PhpString(blob1);
-                Pchp.Library.Standard.Arrays.array_push(arr, values);
+                Pchp.Core.PhpNumber start = index * chunkLength;
+                Pchp.Core.PhpNumber end = (((index + 1L) * chunkLength) > Pchp.Library.StringsCore.strlen(digits)) ?
+                            (Pchp.Core.PhpNumber)Pchp.Library.StringsCore.strlen(digits) :
+                            ((index + 1L) * chunkLength);
+                Pchp.Core.PhpArray arr = Pchp.Core.Operators.EnsureArray(ref chunks);
+                Pchp.Core.PhpString.Blob blob = new Pchp.Core.PhpString.Blob(6);
+                blob.Add("shcs://");
+                blob.Add((index + 1).ToString());
+                blob.Add("/");
+                blob.Add(Pchp.Core.Convert.ToString(chunkCount));
+                blob.Add("/");
+                Pchp.Core.PhpString chunk = checked(Pchp.Library.Strings.substr(digits, (int)(long)start, (int)(long)(end - start)));
+                blob.Add((Pchp.Core.PhpString.IsNull(chunk) ? (Pchp.Core.PhpValue)false : (Pchp.Core.PhpValue)chunk), this._ctx);
+                Pchp.Library.Standard.Arrays.array_push(arr, new Pchp.Core.PhpString(blob));
             }
         }
-        return (Pchp.Core.PhpValue)phpArray;
+        return chunks;
     }
 
     public virtual Pchp.Core.PhpValue generateQrCode(Pchp.Core.PhpValue data, Pchp.Core.PhpValue file_path)
@@ -191,65 +177,59 @@ public partial class HealthDataQrCode
         Endroid.QrCode.QrCode colored = rounded.setForegroundColor(new Endroid.QrCode.Color.Color(this._ctx, 0L, 0L, 0L, 0L));
         this._ctx.ExpectTypeDeclared<Endroid.QrCode.Color.Color>();
         Endroid.QrCode.QrCode qrcode1 = colored.setBackgroundColor(new Endroid.QrCode.Color.Color(this._ctx, 255L, 255L, 255L, 0L));
-        Endroid.QrCode.Writer.Result.ResultInterface reference = writer.write((Endroid.QrCode.QrCodeInterface)qrcode1, null, null, Pchp.Core.PhpArray.Empty);
-        reference.saveToFile(Pchp.Core.StrictConvert.ToPhpString(file_path, this._ctx));
+        Endroid.QrCode.Writer.Result.ResultInterface result = writer.write(qrcode1, null, null, Pchp.Core.PhpArray.Empty);
+        result.saveToFile(Pchp.Core.StrictConvert.ToPhpString(file_path, this._ctx));
         return Pchp.Core.PhpValue.Null;
     }
 
     public virtual Pchp.Core.PhpValue generatePrivateKeyQRCode(Pchp.Core.PhpValue data, Pchp.Core.PhpValue file_path)
     {
         Pchp.Core.Operators.PassValue(ref file_path);
-        long a;
-        a = 2000L;
-        string str = this._getBase10format(data);
-        double num = Pchp.Library.PhpMath.ceil((double)((long)Pchp.Library.StringsCore.strlen((Pchp.Core.PhpString)str) / (Pchp.Core.PhpValue)a));
-        Pchp.Core.PhpArray val = Pchp.Core.PhpArray.NewEmpty();
-        Pchp.Core.PhpArray val2 = Pchp.Core.PhpArray.NewEmpty();
-        Pchp.Library.Standard.Arrays.array_push(Pchp.Core.Operators.EnsureArray(ref val), new Pchp.Core.PhpValue[]{(Pchp.Core.PhpValue)(string.Concat("pem:/", str))});
-        if (num > 1)
+        long chunkLength = 2000L;
+        string digits = this._getBase10format(data);
+        double chunkCount = Pchp.Library.PhpMath.ceil((double)((long)Pchp.Library.StringsCore.strlen(digits) / (Pchp.Core.PhpValue)chunkLength));
+        Pchp.Core.PhpArray chunks = Pchp.Core.PhpArray.NewEmpty();
+        Pchp.Core.PhpArray fileNames = Pchp.Core.PhpArray.NewEmpty();
+        Pchp.Library.Standard.Arrays.array_push(Pchp.Core.Operators.EnsureArray(ref chunks), string.Concat("pem:/", digits));
+        if (chunkCount > 1)
         {
-            val = Pchp.Core.PhpArray.NewEmpty();
-            for (Pchp.Core.PhpNumber index = (Pchp.Core.PhpNumber)0L; index < num; index = index + 1L)
+            chunks = Pchp.Core.PhpArray.NewEmpty();
+            for (Pchp.Core.PhpNumber index = 0L; index < chunkCount; index = index + 1L)
             {
-                Pchp.Core.PhpNumber phpNumber = index * a;
-                Pchp.Core.PhpNumber phpNumber1 = (((index + 1L) * a) > (long)Pchp.Library.StringsCore.strlen((Pchp.Core.PhpString)str)) ?
-                            (Pchp.Core.PhpNumber)((long)Pchp.Library.StringsCore.strlen((Pchp.Core.PhpString)str)) :
-                            ((index + 1L) * a);
-                Pchp.Core.PhpArray arr = Pchp.Core.Operators.EnsureArray(ref val);
-                Pchp.Core.PhpValue[] values = new Pchp.Core.PhpValue[1];
-                Pchp.Core.PhpValue[] items = values;
-                int itemIndex = 0;
-                Pchp.Core.PhpString.Blob blob1 = new Pchp.Core.PhpString.Blob(6);
-                blob1.Add("pem:/");
-                blob1.Add((index + 1).ToString());
-                blob1.Add("/");
-                blob1.Add(Pchp.Core.Convert.ToString(num));
-                blob1.Add("/");
-                Pchp.Core.PhpString.Blob blob2 = blob1;
-                Pchp.Core.PhpString phpString = checked(Pchp.Library.Strings.substr((Pchp.Core.PhpString)str, (int)((long)phpNumber), new System.Int32?((int)(long)(phpNumber1 - phpNumber))));
-                blob2.Add((Pchp.Core.PhpString.IsNull(phpString) ? (Pchp.Core.PhpValue)false : (Pchp.Core.PhpValue)phpString), this._ctx);
-                items[itemIndex] = new Pchp.Core.PhpString(blob1);
-                Pchp.Library.Standard.Arrays.array_push(arr, values);
+                Pchp.Core.PhpNumber start = index * chunkLength;
+                Pchp.Core.PhpNumber end = (((index + 1L) * chunkLength) > Pchp.Library.StringsCore.strlen(digits)) ?
+                            (Pchp.Core.PhpNumber)Pchp.Library.StringsCore.strlen(digits) :
+                            ((index + 1L) * chunkLength);
+                Pchp.Core.PhpArray arr = Pchp.Core.Operators.EnsureArray(ref chunks);
+                Pchp.Core.PhpString.Blob blob = new Pchp.Core.PhpString.Blob(6);
+                blob.Add("pem:/");
+                blob.Add((index + 1).ToString());
+                blob.Add("/");
+                blob.Add(Pchp.Core.Convert.ToString(chunkCount));
+                blob.Add("/");
+                Pchp.Core.PhpString chunk = checked(Pchp.Library.Strings.substr(digits, (int)(long)start, (int)(long)(end - start)));
+                blob.Add((Pchp.Core.PhpString.IsNull(chunk) ? (Pchp.Core.PhpValue)false : (Pchp.Core.PhpValue)chunk), this._ctx);
+                Pchp.Library.Standard.Arrays.array_push(arr, new Pchp.Core.PhpString(blob));
             }
         }
-        Pchp.Core.PhpNumber index1 = (Pchp.Core.PhpNumber)0L;
+        Pchp.Core.PhpNumber fileIndex = 0L;
         Pchp.Core.PhpString fileName;
         while (true)
         {
-            if (!(index1.Long < Pchp.Library.Variables.count((Pchp.Core.PhpValue)val)))
+            if (!(fileIndex.Long < Pchp.Library.Variables.count(chunks)))
             {
                 break;
             }
             Pchp.Core.PhpString.Blob blob = new Pchp.Core.PhpString.Blob(4);
             blob.Add(file_path, this._ctx);
             blob.Add("/private-key-");
-            blob.Add(Pchp.Core.Convert.ToString(index1.Long));
+            blob.Add(Pchp.Core.Convert.ToString(fileIndex.Long));
             blob.Add(".png");
             fileName = new Pchp.Core.PhpString(blob);
-            Pchp.Library.Standard.Arrays.array_push(Pchp.Core.Operators.EnsureArray(ref val2), new Pchp.Core.PhpValue[]{(Pchp.Core.PhpValue)fileName});
-            this.generateQrCode(val[(Pchp.Core.IntStringKey)index1.Long], fileName);
-            index1 = index1 + 1L;
+            Pchp.Library.Standard.Arrays.array_push(Pchp.Core.Operators.EnsureArray(ref fileNames), fileName);
+            this.generateQrCode(chunks[fileIndex.Long], fileName);
+            fileIndex = fileIndex + 1L;
         }
-        return (Pchp.Core.PhpValue)val2;
+        return fileNames;
     }
 }
