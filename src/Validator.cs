@@ -1,5 +1,3 @@
-#pragma warning restore
-
 [Pchp.Core.PhpType("Validator", "src/Validator.php")]
 public partial class Validator
 {
@@ -13,6 +11,6 @@ public partial class Validator
 	public virtual Pchp.Core.PhpValue isValidUserID(Pchp.Core.PhpValue user_id)
 	{
 		Pchp.Core.Operators.PassValue(ref user_id);
-		return (Pchp.Core.PhpValue)(Pchp.Library.Variables.is_string(user_id) && !(Pchp.Library.StringsCore.strlen(Pchp.Core.Convert.ToPhpString(user_id, this._ctx)) > 255L) && Pchp.Library.StringsCore.strlen(Pchp.Core.Convert.ToPhpString(user_id, this._ctx)) > 0L);
+		return Pchp.Library.Variables.is_string(user_id) && !(Pchp.Library.StringsCore.strlen(Pchp.Core.Convert.ToPhpString(user_id, this._ctx)) > 255L) && Pchp.Library.StringsCore.strlen(Pchp.Core.Convert.ToPhpString(user_id, this._ctx)) > 0L;
 	}
 }
