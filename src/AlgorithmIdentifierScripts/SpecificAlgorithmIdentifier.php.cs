@@ -24,7 +24,7 @@ namespace AlgorithmIdentifierScripts
             // The AlgorithmIdentifier type must be declared before this one.
             ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.AlgorithmIdentifier>();
             ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.SpecificAlgorithmIdentifier>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);

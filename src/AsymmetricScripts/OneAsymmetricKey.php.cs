@@ -23,7 +23,7 @@ namespace AsymmetricScripts
 
             // No parent check is made here, so this declaration does not depend on other scripts.
             ctx.DeclareType<Sop.CryptoTypes.Asymmetric.OneAsymmetricKey>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);

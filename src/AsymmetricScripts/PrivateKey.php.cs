@@ -22,7 +22,7 @@ namespace AsymmetricScripts
             ctx.OnInclude<PrivateKey_php>();
 
             ctx.DeclareType<Sop.CryptoTypes.Asymmetric.PrivateKey>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);

@@ -23,7 +23,7 @@ namespace AsymmetricScripts
             ctx.ExpectTypeDeclared<Sop.CryptoTypes.Asymmetric.OneAsymmetricKey>();
 
             ctx.DeclareType<Sop.CryptoTypes.Asymmetric.PrivateKeyInfo>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);

@@ -22,7 +22,7 @@ namespace AsymmetricScripts
             ctx.OnInclude<PublicKey_php>();
 
             ctx.DeclareType<Sop.CryptoTypes.Asymmetric.PublicKey>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);

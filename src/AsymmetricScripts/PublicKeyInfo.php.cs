@@ -21,7 +21,7 @@ namespace AsymmetricScripts
             ctx.OnInclude<PublicKeyInfo_php>();
 
             ctx.DeclareType<Sop.CryptoTypes.Asymmetric.PublicKeyInfo>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);

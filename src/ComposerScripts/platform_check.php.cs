@@ -15,7 +15,7 @@ namespace ComposerScripts
 			ctx.OnInclude<platform_check_php>();
 			// Starts from an empty list so a value left over in the shared locals array cannot add
 			// stale entries.
-			locals.SetItemValue((Pchp.Core.IntStringKey)"issues", (Pchp.Core.PhpValue)((Pchp.Core.PhpValue)Pchp.Core.PhpArray.NewEmpty()));
+			locals.SetItemValue((Pchp.Core.IntStringKey)"issues", Pchp.Core.PhpArray.NewEmpty());
 			if (!(Pchp.Library.Environment.PHP_VERSION_ID >= 80100))
 				locals.EnsureItemArray((Pchp.Core.IntStringKey)"issues").AddValue((Pchp.Core.PhpValue)("Your Composer dependencies require a PHP version \">= 8.1.0\". You are running " + Pchp.Library.Environment.PHP_VERSION + "."));
 			// An array is truthy only when it is non-empty, so this block runs once at least one
@@ -31,7 +31,7 @@ namespace ComposerScripts
 				{
 					// Command-line runs get the full text, including the running version, on
 					// standard error rather than in page output.
-					if ((Pchp.Library.Environment.PHP_SAPI.Invoke(ctx) == (string)("cli")) || (Pchp.Library.Environment.PHP_SAPI.Invoke(ctx) == (string)("phpdbg")))
+					if ((Pchp.Library.Environment.PHP_SAPI.Invoke(ctx) == "cli") || (Pchp.Library.Environment.PHP_SAPI.Invoke(ctx) == "phpdbg"))
 					{
 						var stderrText = new Pchp.Core.PhpString.Blob(6);
 						stderrText.Add("Composer detected issues in your platform:");

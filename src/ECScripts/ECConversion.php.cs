@@ -21,7 +21,7 @@ namespace ECScripts
         {
             ctx.OnInclude<ECConversion_php>();
             ctx.DeclareType<Sop.CryptoTypes.Asymmetric.EC.ECConversion>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);

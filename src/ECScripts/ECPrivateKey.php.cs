@@ -23,7 +23,7 @@ namespace ECScripts
             ctx.ExpectTypeDeclared<Sop.CryptoTypes.Asymmetric.PrivateKey>();
 
             ctx.DeclareType<Sop.CryptoTypes.Asymmetric.EC.ECPrivateKey>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);

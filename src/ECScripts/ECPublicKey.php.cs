@@ -24,7 +24,7 @@ namespace ECScripts
             ctx.ExpectTypeDeclared<Sop.CryptoTypes.Asymmetric.PublicKey>();
 
             ctx.DeclareType<Sop.CryptoTypes.Asymmetric.EC.ECPublicKey>();
-            return (long)1;
+            return 1;
         }
 
         /// <summary>

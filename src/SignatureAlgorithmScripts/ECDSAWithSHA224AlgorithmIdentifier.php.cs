@@ -26,7 +26,7 @@ namespace SignatureAlgorithmScripts
             // come first.
             ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.Signature.ECSignatureAlgorithmIdentifier>();
             ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Signature.ECDSAWithSHA224AlgorithmIdentifier>();
-            return (long)1;
+            return 1;
         }
 
         /// <summary>

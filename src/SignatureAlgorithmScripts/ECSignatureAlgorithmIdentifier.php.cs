@@ -26,7 +26,7 @@ namespace SignatureAlgorithmScripts
             ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.Feature.SignatureAlgorithmIdentifier>();
             // This is declared only after both parents are present.
             ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Signature.ECSignatureAlgorithmIdentifier>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);

@@ -23,7 +23,7 @@ namespace SignatureAlgorithmScripts
             // RSASignatureAlgorithmIdentifier.
             ctx.ExpectTypeDeclared<Sop.CryptoTypes.AlgorithmIdentifier.Signature.RFC3279RSASignatureAlgorithmIdentifier>();
             ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Signature.MD2WithRSAEncryptionAlgorithmIdentifier>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);

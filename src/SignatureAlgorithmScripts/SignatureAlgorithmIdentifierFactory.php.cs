@@ -23,7 +23,7 @@ namespace SignatureAlgorithmScripts
             // No ExpectTypeDeclared call precedes this, so the declaration does not depend on any
             // other script having run.
             ctx.DeclareType<Sop.CryptoTypes.AlgorithmIdentifier.Signature.SignatureAlgorithmIdentifierFactory>();
-            return (long)1;
+            return 1;
         }
 
         public static PhpValue MainValue(Context ctx, PhpArray locals, object @this, RuntimeTypeHandle __statics) => Main(ctx, locals, @this, __statics);
